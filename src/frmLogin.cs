@@ -67,9 +67,9 @@ namespace MNRegistration
                     loginSharedBtn.Click += (btnsender, args) => this.SSO = ssoField.GetAttribute("value").ToString();
             }
 
-            //Listen for enter key hit in the password field
+            //Listen for enter key hit in the password field, when there is a shared button to press
             HtmlElement passwordField = wbBrowser.Document.GetElementById("password");
-            if (passwordField != null)
+            if (passwordField != null && loginSharedBtn != null)
             {
                 // Clears the page's own key handler so Enter (key code 13) submits only through
                 // the shared button.
