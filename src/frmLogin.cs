@@ -44,7 +44,7 @@ namespace MNRegistration
             var queryStrings = HttpUtility.ParseQueryString(wbBrowser.Url.Query);
             if (queryStrings["code"] != null)
             {
-                AuthCode = queryStrings["code"].ToString();
+                AuthCode = queryStrings["code"];
                 Close();
             }
         }
@@ -64,17 +64,17 @@ namespace MNRegistration
                 // Reads the user name when the button is clicked, so SSO holds what was typed at
                 // submit time.
                 if (ssoField != null)
-                    loginSharedBtn.Click += (btnsender, args) => this.SSO = ssoField.GetAttribute("value").ToString();
+                    loginSharedBtn.Click += (btnsender, args) => this.SSO = ssoField.GetAttribute("value");
             }
 
             //Listen for enter key hit in the password field, when there is a shared button to press
             HtmlElement passwordField = wbBrowser.Document.GetElementById("password");
             if (passwordField != null && loginSharedBtn != null)
             {
-                // Clears the page's own key handler so Enter (key code 13) submits only through
+                // Clears the page's own key handler so Enter submits only through
                 // the shared button.
                 passwordField.SetAttribute("onkeypress", "");
-                passwordField.KeyPress += (btnsender, args) => { if (args.KeyPressedCode == 13) loginSharedBtn.InvokeMember("click"); };
+                passwordField.KeyPress += (btnsender, args) => { if (args.KeyPressedCode == (int)Keys.Enter) loginSharedBtn.InvokeMember("click"); };
             }
         }
     }
