@@ -123,9 +123,7 @@ namespace MNRegistration
 
             // Escapes each part separately so spaces, line breaks, '&' or '?' in user fields can't
             // split the query. For example, a CRLF becomes %0D%0A.
-            string urlEncodedString = "mailto:" + Uri.EscapeDataString(toAddress) + "?subject=" + Uri.EscapeDataString(subject) + "&body=" + Uri.EscapeDataString(body);
-
-            return urlEncodedString;
+            return "mailto:" + Uri.EscapeDataString(toAddress) + "?subject=" + Uri.EscapeDataString(subject) + "&body=" + Uri.EscapeDataString(body);
         }
     }
 }
